@@ -342,19 +342,12 @@ static double setup_num(session_t *s, const char *key, int i, double def)
     return line ? strtod(line, NULL) : def;
 }
 
-/* Removes the lines of one setting, or of every setting whose name starts with name. */
-static void setup_del(session_t *s, const char *name, int prefix)
+/* Removes the line of a setting that keeps one line. */
+static void setup_del(session_t *s, const char *name)
 {
-    char key[TEXT_SIZE];
-    int i;
-    if (prefix) {
-        list_del_prefix(&s->setup, name);
-        return;
-    }
-    snprintf(key, sizeof key, "%s\t", name);
-    for (i = s->setup.n - 1; i >= 0; i--)
-        if (strcmp(s->setup.v[i].key, name) == 0 || strncmp(s->setup.v[i].key, key, strlen(key)) == 0)
-            list_del(&s->setup, i);
+    int i = list_find(&s->setup, name);
+    if (i >= 0)
+        list_del(&s->setup, i);
 }
 
 static void setup_write(session_t *s, text_t *t)
@@ -411,9 +404,9 @@ static void set_range(session_t *s, const char *name, int kind, double value, do
 /* A new sweep or stimulus drops a discrete list and CW. */
 static int32_t drop_lists(session_t *s)
 {
-    setup_del(s, "configureDiscreteFrequencies", 0);
-    setup_del(s, "configureDiscreteFrequencyFill", 0);
-    setup_del(s, "configureSweepCW", 0);
+    setup_del(s, "configureDiscreteFrequencies");
+    setup_del(s, "configureDiscreteFrequencyFill");
+    setup_del(s, "configureSweepCW");
     return VI_SUCCESS;
 }
 
@@ -755,7 +748,7 @@ int32_t au37xxx_configureDiscreteFrequencies(intptr_t vi, unsigned short Reset_C
     SESSION;
     CHECK(Array_Size >= 1 && Array_Size <= MAX_POINTS, 3);
     text_values(&t, Frequencies, Array_Size, "\t");
-    setup_del(s, "configureDiscreteFrequencyFill", 0);
+    setup_del(s, "configureDiscreteFrequencyFill");
     setup_set(s, "configureDiscreteFrequencies", "%d\t%d\t%s", Reset_Calibration_Data, Array_Size, t.p);
     text_clear(&t);
     return VI_SUCCESS;
@@ -765,7 +758,7 @@ int32_t au37xxx_configureDiscreteFrequencyFill(intptr_t vi, double Start_Frequen
 {
     SESSION;
     CHECK(Number_of_Points >= 1 && Number_of_Points <= MAX_POINTS, 4);
-    setup_del(s, "configureDiscreteFrequencies", 0);
+    setup_del(s, "configureDiscreteFrequencies");
     return setup_set(s, "configureDiscreteFrequencyFill", "%.17g\t%.17g\t%d", Start_Frequency, Increment, Number_of_Points);
 }
 
@@ -1440,14 +1433,14 @@ int32_t au37xxx_applyEmbedding(intptr_t vi, int32_t Port)
 int32_t au37xxx_clearMillimeterWaveBand(intptr_t vi)
 {
     SESSION;
-    setup_del(s, "configureMillimeterWave", 1);
+    list_del_prefix(&s->setup, "configureMillimeterWave");
     return VI_SUCCESS;
 }
 
 int32_t au37xxx_clearMultipleSourceBand(intptr_t vi)
 {
     SESSION;
-    setup_del(s, "configureMultipleSourceBand", 1);
+    list_del_prefix(&s->setup, "configureMultipleSourceBand");
     return VI_SUCCESS;
 }
 
@@ -1683,7 +1676,7 @@ int32_t au37xxx_storeTraceMem(intptr_t vi)
 int32_t au37xxx_resetColorsToDefault(intptr_t vi)
 {
     SESSION;
-    setup_del(s, "configureScreen", 1);
+    list_del_prefix(&s->setup, "configureScreen");
     return VI_SUCCESS;
 }
 

@@ -586,24 +586,44 @@ static int is_address(const char *a)
     return 0;
 }
 
-/* NxN: the pair strings as values; device 1 (code 0) is (v12 + v13 - v23) / 2 and device 2
-   (v12 + v23 - v13) / 2, value by value. */
-static void nxn(int device, const char *d12, const char *d13, const char *d23, text_t *t)
+/* NxN: the first n12, n13 and n23 characters of the pair strings as values; device 1 (code 0) is
+   (v12 + v13 - v23) / 2 and device 2 (v12 + v23 - v13) / 2, value by value. */
+static void nxn(int device, const char *p12, size_t n12, const char *p13, size_t n13,
+                const char *p23, size_t n23, text_t *t)
 {
-    char *e12, *e13, *e23;
+    char *d12 = strndup(p12, n12), *d13 = strndup(p13, n13), *d23 = strndup(p23, n23);
+    char *a = d12, *b = d13, *c = d23, *ea, *eb, *ec;
     double v12, v13, v23;
     int n = 0;
     for (;;) {
-        v12 = strtod(d12, &e12);
-        v13 = strtod(d13, &e13);
-        v23 = strtod(d23, &e23);
-        if (e12 == d12 || e13 == d13 || e23 == d23)
+        v12 = strtod(a, &ea);
+        v13 = strtod(b, &eb);
+        v23 = strtod(c, &ec);
+        if (ea == a || eb == b || ec == c)
             break;
         text_add(t, "%s%.17g", n++ ? "," : "", device == 0 ? (v12 + v13 - v23) / 2 : (v12 + v23 - v13) / 2);
-        d12 = e12 + (*e12 == ',');
-        d13 = e13 + (*e13 == ',');
-        d23 = e23 + (*e23 == ',');
+        a = ea + (*ea == ',');
+        b = eb + (*eb == ',');
+        c = ec + (*ec == ',');
     }
+    free(d12), free(d13), free(d23);
+}
+
+/* NxN of the pair strings held in three instrument files. */
+static int32_t nxn_files(session_t *s, int device, const char *f12, const char *f13, const char *f23, text_t *t)
+{
+    const char *d12 = file_get(s, f12), *d13 = file_get(s, f13), *d23 = file_get(s, f23);
+    if (!d12 || !d13 || !d23)
+        return fail(s, VI_ERROR_FILE_ACCESS);
+    nxn(device, d12, strlen(d12), d13, strlen(d13), d23, strlen(d23), t);
+    return VI_SUCCESS;
+}
+
+/* Data written by the caller under key, or nothing. */
+static const char *data_get(session_t *s, const char *key)
+{
+    const char *text = list_get(&s->data, key);
+    return text ? text : "";
 }
 
 /* ---- entry points ---- */
@@ -919,17 +939,13 @@ int32_t au37xxx_configureEmbedDeembedDataFiles(intptr_t vi, const char *Front_Pa
 int32_t au37xxx_configureNxNAndSave(intptr_t vi, int32_t Device, int32_t Device_1_2_S2P_Array_Size, const char *Device_1_2_S2P, int32_t Device_1_3_S2P_Array_Size, const char *Device_1_3_S2P, int32_t Device_2_3_S2P_Array_Size, const char *Device_2_3_S2P, const char *Device_S2P_Data_File)
 {
     text_t t = { 0 };
-    char *d12, *d13, *d23;
     SESSION;
     SIZED(Device_1_2_S2P_Array_Size, Device_1_2_S2P, 3);
     SIZED(Device_1_3_S2P_Array_Size, Device_1_3_S2P, 5);
     SIZED(Device_2_3_S2P_Array_Size, Device_2_3_S2P, 7);
-    d12 = strndup(Device_1_2_S2P, Device_1_2_S2P_Array_Size);
-    d13 = strndup(Device_1_3_S2P, Device_1_3_S2P_Array_Size);
-    d23 = strndup(Device_2_3_S2P, Device_2_3_S2P_Array_Size);
-    nxn(Device, d12, d13, d23, &t);
+    nxn(Device, Device_1_2_S2P, Device_1_2_S2P_Array_Size, Device_1_3_S2P, Device_1_3_S2P_Array_Size,
+        Device_2_3_S2P, Device_2_3_S2P_Array_Size, &t);
     file_put(s, Device_S2P_Data_File, text_str(&t));
-    free(d12), free(d13), free(d23);
     text_clear(&t);
     return VI_SUCCESS;
 }
@@ -937,19 +953,15 @@ int32_t au37xxx_configureNxNAndSave(intptr_t vi, int32_t Device, int32_t Device_
 int32_t au37xxx_configureNxNAndRead(intptr_t vi, int32_t Device, int32_t Device_1_2_S2P_Array_Size, const char *Device_1_2_S2P, int32_t Device_1_3_S2P_Array_Size, const char *Device_1_3_S2P, int32_t Device_2_3_S2P_Array_Size, const char *Device_2_3_S2P, int32_t Device_S2P_Array_Size, char *Device_S2P_Data, int32_t *Read_Count)
 {
     text_t t = { 0 };
-    char *d12, *d13, *d23;
     int32_t status;
     SESSION;
     SIZED(Device_1_2_S2P_Array_Size, Device_1_2_S2P, 3);
     SIZED(Device_1_3_S2P_Array_Size, Device_1_3_S2P, 5);
     SIZED(Device_2_3_S2P_Array_Size, Device_2_3_S2P, 7);
     CHECK(Device_S2P_Array_Size >= 0, 9);
-    d12 = strndup(Device_1_2_S2P, Device_1_2_S2P_Array_Size);
-    d13 = strndup(Device_1_3_S2P, Device_1_3_S2P_Array_Size);
-    d23 = strndup(Device_2_3_S2P, Device_2_3_S2P_Array_Size);
-    nxn(Device, d12, d13, d23, &t);
+    nxn(Device, Device_1_2_S2P, Device_1_2_S2P_Array_Size, Device_1_3_S2P, Device_1_3_S2P_Array_Size,
+        Device_2_3_S2P, Device_2_3_S2P_Array_Size, &t);
     status = put_text(text_str(&t), Device_S2P_Array_Size, Device_S2P_Data, Read_Count);
-    free(d12), free(d13), free(d23);
     text_clear(&t);
     return status;
 }
@@ -957,33 +969,24 @@ int32_t au37xxx_configureNxNAndRead(intptr_t vi, int32_t Device, int32_t Device_
 int32_t au37xxx_configureNxNFromFilesSave(intptr_t vi, int32_t Device, const char *Device_1_2_S2P_Data_File, const char *Device_1_3_S2P_Data_File, const char *Device_2_3_S2P_Data_File, const char *Device_S2P_Data_File)
 {
     text_t t = { 0 };
-    const char *d12, *d13, *d23;
+    int32_t status;
     SESSION;
-    d12 = file_get(s, Device_1_2_S2P_Data_File);
-    d13 = file_get(s, Device_1_3_S2P_Data_File);
-    d23 = file_get(s, Device_2_3_S2P_Data_File);
-    if (!d12 || !d13 || !d23)
-        return fail(s, VI_ERROR_FILE_ACCESS);
-    nxn(Device, d12, d13, d23, &t);
-    file_put(s, Device_S2P_Data_File, text_str(&t));
+    status = nxn_files(s, Device, Device_1_2_S2P_Data_File, Device_1_3_S2P_Data_File, Device_2_3_S2P_Data_File, &t);
+    if (status == VI_SUCCESS)
+        file_put(s, Device_S2P_Data_File, text_str(&t));
     text_clear(&t);
-    return VI_SUCCESS;
+    return status;
 }
 
 int32_t au37xxx_configureNxNFromFilesRead(intptr_t vi, int32_t Device, const char *Device_1_2_S2P_Data_File, const char *Device_1_3_S2P_Data_File, const char *Device_2_3_S2P_Data_File, int32_t Array_Size, char *Device_S2P_Data, int32_t *Read_Count)
 {
     text_t t = { 0 };
-    const char *d12, *d13, *d23;
     int32_t status;
     SESSION;
     CHECK(Array_Size >= 0, 6);
-    d12 = file_get(s, Device_1_2_S2P_Data_File);
-    d13 = file_get(s, Device_1_3_S2P_Data_File);
-    d23 = file_get(s, Device_2_3_S2P_Data_File);
-    if (!d12 || !d13 || !d23)
-        return fail(s, VI_ERROR_FILE_ACCESS);
-    nxn(Device, d12, d13, d23, &t);
-    status = put_text(text_str(&t), Array_Size, Device_S2P_Data, Read_Count);
+    status = nxn_files(s, Device, Device_1_2_S2P_Data_File, Device_1_3_S2P_Data_File, Device_2_3_S2P_Data_File, &t);
+    if (status == VI_SUCCESS)
+        status = put_text(text_str(&t), Array_Size, Device_S2P_Data, Read_Count);
     text_clear(&t);
     return status;
 }
@@ -1122,11 +1125,9 @@ int32_t au37xxx_configureAutoCalCharacterizationData(intptr_t vi, int32_t Array_
 
 int32_t au37xxx_queryAutoCalCharacterizationData(intptr_t vi, int32_t Array_Size, char *AutoCal_Characterization_Data, int32_t *Read_Count)
 {
-    const char *text;
     SESSION;
     CHECK(Array_Size >= 0, 2);
-    text = list_get(&s->data, "AutoCalCharacterizationData");
-    return put_text(text ? text : "", Array_Size, AutoCal_Characterization_Data, Read_Count);
+    return put_text(data_get(s, "AutoCalCharacterizationData"), Array_Size, AutoCal_Characterization_Data, Read_Count);
 }
 
 int32_t au37xxx_configureCalibrationSimulation(intptr_t vi, int32_t Calibration_Type)
@@ -1896,11 +1897,9 @@ int32_t au37xxx_writeChannelData(intptr_t vi, int32_t Corrected_Data, int32_t Ar
 
 int32_t au37xxx_readFlatPowerCoefficients(intptr_t vi, int32_t Array_Size, double *Data, int32_t *Read_Count)
 {
-    const char *text;
     SESSION;
     CHECK(Array_Size >= 0, 2);
-    text = list_get(&s->data, "FlatPowerCoefficients");
-    return put_numbers(text ? text : "", Array_Size, Data, NULL, Read_Count);
+    return put_numbers(data_get(s, "FlatPowerCoefficients"), Array_Size, Data, NULL, Read_Count);
 }
 
 int32_t au37xxx_writeFlatPowerCoefficients(intptr_t vi, int32_t Array_Size, double *Data)
@@ -1927,12 +1926,10 @@ int32_t au37xxx_readFrequencyValues(intptr_t vi, int32_t Array_Size, double *Dat
 int32_t au37xxx_readNormalizationData(intptr_t vi, int32_t Stored_Data, int32_t Array_Size, char *Data, int32_t *Read_Count)
 {
     char key[TEXT_SIZE];
-    const char *text;
     SESSION;
     CHECK(Array_Size >= 0, 3);
     snprintf(key, sizeof key, "NormalizationData\t%d", Stored_Data);
-    text = list_get(&s->data, key);
-    return put_text(text ? text : "", Array_Size, Data, Read_Count);
+    return put_text(data_get(s, key), Array_Size, Data, Read_Count);
 }
 
 int32_t au37xxx_writeNormalizationData(intptr_t vi, int32_t Stored_Data, int32_t Array_Size, const char *Data)
@@ -1947,11 +1944,9 @@ int32_t au37xxx_writeNormalizationData(intptr_t vi, int32_t Stored_Data, int32_t
 
 int32_t au37xxx_readFrontPanelCalData(intptr_t vi, int32_t Array_Size, char *Data, int32_t *Read_Count)
 {
-    const char *text;
     SESSION;
     CHECK(Array_Size >= 0, 2);
-    text = list_get(&s->data, "FrontPanelCalData");
-    return put_text(text ? text : "", Array_Size, Data, Read_Count);
+    return put_text(data_get(s, "FrontPanelCalData"), Array_Size, Data, Read_Count);
 }
 
 int32_t au37xxx_writeFrontPanelCalData(intptr_t vi, int32_t Array_Size, const char *Data)
@@ -1964,11 +1959,9 @@ int32_t au37xxx_writeFrontPanelCalData(intptr_t vi, int32_t Array_Size, const ch
 
 int32_t au37xxx_readHardwareCalibrationData(intptr_t vi, const char *Filename_Extension, int32_t Array_Size, char *Data, int32_t *Read_Count)
 {
-    const char *text;
     SESSION;
     CHECK(Array_Size >= 0, 3);
-    text = list_get(&s->data, "HardwareCalibrationData");
-    return put_text(text ? text : "", Array_Size, Data, Read_Count);
+    return put_text(data_get(s, "HardwareCalibrationData"), Array_Size, Data, Read_Count);
 }
 
 int32_t au37xxx_writeHardwareCalibrationData(intptr_t vi, int32_t Array_Size, const char *Data)
@@ -2134,13 +2127,11 @@ int32_t au37xxx_readExternalSourceModel(intptr_t vi, int32_t External_Source, in
 int32_t au37xxx_readDedicatedGPIBData(intptr_t vi, int32_t GPIB_Address, int32_t Array_Size, char *Data, int32_t *Read_Count)
 {
     char key[TEXT_SIZE];
-    const char *text;
     SESSION;
     CHECK(GPIB_Address >= 0 && GPIB_Address <= 30, 2);
     CHECK(Array_Size >= 0, 3);
     snprintf(key, sizeof key, "DedicatedGPIBData\t%d", GPIB_Address);
-    text = list_get(&s->data, key);
-    return put_text(text ? text : "", Array_Size, Data, Read_Count);
+    return put_text(data_get(s, key), Array_Size, Data, Read_Count);
 }
 
 int32_t au37xxx_writeDedicatedGPIBData(intptr_t vi, int32_t GPIB_Address, int32_t Data_Length, const char *Data)

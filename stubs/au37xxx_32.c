@@ -28,12 +28,14 @@
 #define VI_ERROR_PARAMETER0     ((int32_t)0xBFFC0000)
 #define AU37XXX_ERROR_SEQUENCE  ((int32_t)0xBFFC0800)
 
-/* Codes of src/au37xxxConstants.cs that the stand-in branches on */
+/* Codes of src/au37xxxConstants.cs that the stand-in branches on; SWEEP_LOGARITHMIC follows
+   configureSweep's comment in src/au37xxx.cs (Linear 0, Logarithmic 1) */
 #define STIMULUS_START          0
 #define STIMULUS_STOP           1
 #define STIMULUS_CENTER         2
 #define STIMULUS_SPAN           3
 #define SWEEP_LOGARITHMIC       1
+#define FILTER_MEAS_BWLOSS_USER 1
 #define MARKER_SEARCH_MINIMUM   1
 #define MARKER_SEARCH_LPEAK     2
 #define MARKER_SEARCH_RPEAK     3
@@ -164,6 +166,7 @@ static const char *list_get(const list_t *l, const char *key)
 static void list_put(list_t *l, const char *key, const char *text, size_t len)
 {
     int i = list_find(l, key);
+    char *copy = strndup(text, len);   /* before the old text is freed: text may be it */
     if (i < 0) {
         l->v = realloc(l->v, (l->n + 1) * sizeof *l->v);
         i = l->n++;
@@ -171,7 +174,7 @@ static void list_put(list_t *l, const char *key, const char *text, size_t len)
     } else {
         free(l->v[i].text);
     }
-    l->v[i].text = strndup(text, len);
+    l->v[i].text = copy;
 }
 
 static void list_del(list_t *l, int i)
@@ -342,7 +345,7 @@ static double setup_num(session_t *s, const char *key, int i, double def)
     return line ? strtod(line, NULL) : def;
 }
 
-/* Removes the line of a setting that keeps one line. */
+/* Removes the line under key. */
 static void setup_del(session_t *s, const char *name)
 {
     int i = list_find(&s->setup, name);
@@ -1360,7 +1363,10 @@ int32_t au37xxx_measureSParameter(intptr_t vi, int32_t S_Parameter)
 
 int32_t au37xxx_measureUserParameter(intptr_t vi, int32_t User_Parameter)
 {
+    char key[TEXT_SIZE];
     SESSION;
+    snprintf(key, sizeof key, "measureSParameter\t%d", selected_channel(s));
+    setup_del(s, key);   /* a channel measures one thing */
     return setup_set(s, "measureUserParameter", "%d\t%d", selected_channel(s), User_Parameter);
 }
 
@@ -2095,7 +2101,8 @@ int32_t au37xxx_queryFilterMeasurement(intptr_t vi, double *Filter_Shape_Factor,
     for (k = 1; k < n; k++)
         if (t[2 * k] > t[2 * peak])
             peak = k;
-    bandwidth = band(f, t, n, peak, setup_num(s, "configureFilterMeasurement", 7, 3), &center);
+    bandwidth = band(f, t, n, peak, setup_num(s, "configureFilterMeasurement", 6, 0) == FILTER_MEAS_BWLOSS_USER
+                                    ? setup_num(s, "configureFilterMeasurement", 7, 3) : 3, &center);
     NEED(bandwidth > 0);
     *Filter_Shape_Factor = band(f, t, n, peak, setup_num(s, "configureFilterMeasurement", 4, 60), &other)
                          / band(f, t, n, peak, setup_num(s, "configureFilterMeasurement", 5, 6), &other);

@@ -106,8 +106,7 @@ public class SetupTests
 				"configureTestSignal\t-5\t10\t20\t1\t1\t2", "configureBiasHoldConditions\t1\t0\t1\t0",
 				"configureIFCalibration\t2", "configurePhaseLock\t2", "configureDUTIdentity\tamplifier 7",
 				"configureRearPanelOutput\t1\t1\t1.5\t0\t10", "configureReceiverMode\t1",
-				"configureUserParameter\tB1/A1\t2\t0", "configureTestSet\t2", "measureSParameter\t3\t1",
-				"measureUserParameter\t3\t2");
+				"configureUserParameter\tB1/A1\t2\t0", "configureTestSet\t2", "measureUserParameter\t3\t2");
 			// A new call replaces the line of the same name.
 			Assert.DoesNotContain("configureIFBandwidth\t3", setup);
 			Throws(Parameter(2), () => vna.measureSParameter(16));
@@ -196,6 +195,7 @@ public class SetupTests
 			vna.writeFromFileToInstrument(host, "KIT.DAT");
 			vna.fileManager(au37xxxConstants.FileNew, "EMPTY.DAT", "");
 			vna.fileManager(au37xxxConstants.FileCopy, "KIT.DAT", "C:\\KIT2.DAT");
+			vna.fileManager(au37xxxConstants.FileCopy, "C:\\KIT2.DAT", "C:\\KIT2.DAT");
 			StringBuilder listing = new StringBuilder(256);
 			vna.queryDirectoryContents("A:\\", 256, listing);
 			Assert.Equal("KIT.DAT,EMPTY.DAT", listing.ToString());

@@ -64,6 +64,15 @@ public class TraceTests
 			vna.readChannelData(3, 0, 10, data, out count);
 			Assert.Equal(new double[10], data);
 
+			// A user parameter ends the channel's S-parameter measurement.
+			vna.configureChannel(1);
+			vna.measureUserParameter(0);
+			vna.readSParameterData(0, au37xxxConstants.MeasureS21, 10, data, out count);
+			Assert.Equal(new double[10], data);
+			vna.configureChannel(3);
+			vna.measureUserParameter(0);
+			Throws(Sequence, () => vna.readSParameterData(0, au37xxxConstants.MeasureS21, 10, data, out count));
+
 			Throws(Sequence, () => vna.readSParameterData(0, au37xxxConstants.MeasureS11, 10, data, out count));
 			Throws(Parameter(3), () => vna.writeChannelData(0, 5, data));
 			Throws(Parameter(2), () => vna.readChannelData(0, 0, 10, data, out count));
@@ -164,6 +173,10 @@ public class TraceTests
 			Throws(Parameter(3), () => vna.markerSearch(1, 4, out x, out y));
 
 			vna.queryFilterMeasurement(out double shape, out double q, out double center, out double width, out double loss);
+			Assert.Equal((2.0, 3.0, 1.5e9, 0.5e9, 0.0), (shape, q, center, width, loss));
+			// The 3 dB mode measures at 3 dB whatever the value; the user mode at the value.
+			vna.configureFilterMeasurement(true, true, true, 60, 6, au37xxxConstants.FilterMeasBwloss3db, 0);
+			vna.queryFilterMeasurement(out shape, out q, out center, out width, out loss);
 			Assert.Equal((2.0, 3.0, 1.5e9, 0.5e9, 0.0), (shape, q, center, width, loss));
 			vna.configureFilterMeasurement(true, true, true, 60, 6, au37xxxConstants.FilterMeasBwlossUser, 0.5);
 			Throws(Sequence, () => vna.queryFilterMeasurement(out shape, out q, out center, out width, out loss));

@@ -6,7 +6,7 @@ using static VS_driver.Tests.Analyzer;
 namespace VS_driver.Tests
 {
 /// <summary>
-/// Jobs 13 to 16 and 18: calibration, its data, AutoCal, adapter removal and NxN, gain compression.
+/// Calibration, its data, AutoCal, adapter removal and NxN, gain compression.
 /// </summary>
 public class CalibrationTests
 {

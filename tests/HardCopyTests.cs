@@ -5,7 +5,7 @@ using static VS_driver.Tests.Analyzer;
 namespace VS_driver.Tests
 {
 /// <summary>
-/// Jobs 21 and 22: hard copy, GPIB, network and external sources.
+/// Hard copy, GPIB, network and external sources.
 /// </summary>
 public class HardCopyTests
 {

@@ -7,7 +7,7 @@ using static VS_driver.Tests.Analyzer;
 namespace VS_driver.Tests
 {
 /// <summary>
-/// Jobs 1 to 4: sessions, errors, identification and raw I/O.
+/// Sessions, errors, identification and raw I/O.
 /// </summary>
 public class SessionTests
 {

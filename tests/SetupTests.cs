@@ -6,7 +6,7 @@ using static VS_driver.Tests.Analyzer;
 namespace VS_driver.Tests
 {
 /// <summary>
-/// Jobs 5, 6, 17, 19 and 20: sweep and stimulus, settings, bands, display, files and setups.
+/// Sweep and stimulus, settings, bands, display, files and setups.
 /// </summary>
 public class SetupTests
 {

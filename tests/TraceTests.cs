@@ -5,7 +5,7 @@ using static VS_driver.Tests.Analyzer;
 namespace VS_driver.Tests
 {
 /// <summary>
-/// Jobs 7 to 12: sweeps and averaging, trace data, time domain, collecting, markers and limits,
+/// Sweeps and averaging, trace data, time domain, collecting, markers and limits,
 /// on the 5-point trace of Analyzer.Filter.
 /// </summary>
 public class TraceTests
